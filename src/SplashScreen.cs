@@ -5,6 +5,9 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class SplashScreen : MonoBehaviour {
+	public Camera theCam;
+	public Renderer fader;
+	public float timer;
 
 	public void Awake()	{
 		float screenWidth = Screen.width;
