@@ -12,11 +12,11 @@ public partial class SplashScreen : MonoBehaviour {
 	public void Awake()	{
 		float screenWidth = Screen.width;
 		float screenHeight = Screen.height;
-		var aspecty = screenWidth / screenHeight;
+		var aspect = screenWidth / screenHeight;
 		
 		// Narrower displays give a positive value; wider ones go negative and are clamped to 0, as
 		// are differences under 0.01.
-		var lowdiff = (aspecty - 1.778706f) * -1;
+		var lowdiff = (aspect - 1.778706f) * -1;
 		if (lowdiff < 0.01f) lowdiff = 0;
 		// A difference of 1.5 aspect gives 0.2787 / 0.4447 ≈ 0.627, so orthographic size ≈ 6.88,
 		// capped at 8.
