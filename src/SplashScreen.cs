@@ -41,8 +41,7 @@ public partial class SplashScreen : MonoBehaviour {
 				var rgba = fader.material.color;
 				rgba.a = pv;
 				var m = fader.material;
-				var vv = rgba;
-				m.color = vv;
+				m.color = rgba;
 				
 				if (fader.material.color.a <= 0f) fader.enabled = false;
 			}
@@ -55,8 +54,7 @@ public partial class SplashScreen : MonoBehaviour {
 			var rgba = fader.material.color;
 			rgba.a = pv;
 			var m = fader.material;
-			var vv = rgba;
-			m.color = vv;
+			m.color = rgba;
 			
 			if (timer >= 6.1f) Application.LoadLevel("title");
 		}
