@@ -37,11 +37,11 @@ public partial class SplashScreen : MonoBehaviour {
 		{
 			if (fader.material.color.a > 0f)
 			{
-				var pv = fader.material.color.a - Time.deltaTime * 1f;
+				var alpha = fader.material.color.a - Time.deltaTime * 1f;
 				var rgba = fader.material.color;
-				rgba.a = pv;
-				var m = fader.material;
-				m.color = rgba;
+				rgba.a = alpha;
+				var material = fader.material;
+				material.color = rgba;
 				
 				if (fader.material.color.a <= 0f) fader.enabled = false;
 			}
@@ -50,11 +50,11 @@ public partial class SplashScreen : MonoBehaviour {
 		{
 			if (!fader.enabled) fader.enabled = true;
 			// At 0.5 per second, alpha reaches about 1.05 by 6.1 seconds, when the title loads.
-			var pv = fader.material.color.a + Time.deltaTime * 0.5f;
+			var alpha = fader.material.color.a + Time.deltaTime * 0.5f;
 			var rgba = fader.material.color;
-			rgba.a = pv;
-			var m = fader.material;
-			m.color = rgba;
+			rgba.a = alpha;
+			var material = fader.material;
+			material.color = rgba;
 			
 			if (timer >= 6.1f) Application.LoadLevel("title");
 		}
